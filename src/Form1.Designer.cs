@@ -1006,13 +1006,13 @@ namespace WindowsApplication1
 
     private void Button4_Click(object sender, EventArgs e)
     {
-        Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\CAPCOM\\Super Street Fighter IV", "language", "1043", Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\CAPCOM\\Super Street Fighter IV", "language", "1030", Microsoft.Win32.RegistryValueKind.String);
         MessageBox.Show("¡DONE!");
     }
 
     private void Button5_Click(object sender, EventArgs e)
     {
-        Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\CAPCOM\\Super Street Fighter IV", "language", "1030", Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\CAPCOM\\Super Street Fighter IV", "language", "2057", Microsoft.Win32.RegistryValueKind.String);
         MessageBox.Show("¡DONE!");
     }
 
