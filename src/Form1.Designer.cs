@@ -6,7 +6,6 @@ namespace WindowsApplication1
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
-    using System.Threading;
     using System.Windows.Forms;
     using Microsoft.VisualBasic.CompilerServices;
 
@@ -29,20 +28,14 @@ namespace WindowsApplication1
         [DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            int index;
-            object objectValue = RuntimeHelpers.GetObjectValue(value);
-            List<WeakReference> list = __ENCList;
-            Monitor.Enter(list);
-            try
+            lock (__ENCList)
             {
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int kept = 0;
-                    int last = __ENCList.Count - 1;
-                    for (index = 0; index <= last; index++)
+                    for (int index = 0; index < __ENCList.Count; index++)
                     {
-                        WeakReference reference = __ENCList[index];
-                        if (reference.IsAlive)
+                        if (__ENCList[index].IsAlive)
                         {
                             if (index != kept)
                                 __ENCList[kept] = __ENCList[index];
@@ -52,11 +45,7 @@ namespace WindowsApplication1
                     __ENCList.RemoveRange(kept, __ENCList.Count - kept);
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(objectValue)));
-            }
-            finally
-            {
-                Monitor.Exit(list);
+                __ENCList.Add(new WeakReference(value));
             }
         }
         // Form overrides dispose to clean up the component list.
